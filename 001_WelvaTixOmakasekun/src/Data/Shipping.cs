@@ -1,0 +1,38 @@
+using System.Reflection;
+
+using System.Data.SQLite;
+
+using Microsoft.Web.WebView2.Core;
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+
+namespace WelvaTix.Omakasekun.Data
+{
+    /// <summary>
+    /// 送料(JSON用)
+    /// </summary>
+    [Obfuscation(Exclude = true, ApplyToMembers = true)]
+    public class Shipping
+    {
+        public string name = "";
+        public string fee = "";
+
+
+        public Shipping()
+        { }
+
+
+        public Shipping(string name)
+        {
+            this.name = name;
+        }
+
+
+        public Shipping(string name, string fee)
+        {
+            this.name = name;
+            this.fee = fee;
+        }
+    }
+}
