@@ -1,9 +1,6 @@
 using System;
 using System.Data.SQLite;
-using WelvaTix.Omakasekun.Lib.Config.API;
 using System.Net.Http;
-using WelvaTix.Omakasekun.Source;
-using WelvaTix.Omakasekun.Lib.Config.View;
 using System.Windows.Forms;
 
 namespace WelvaTix.Omakasekun.Data

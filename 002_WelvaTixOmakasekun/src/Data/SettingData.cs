@@ -1,5 +1,3 @@
-using WelvaTix.Omakasekun.Image;
-using WelvaTix.Omakasekun.Source;
 using System.Security.Cryptography;
 
 namespace WelvaTix.Omakasekun.Data

@@ -164,7 +164,7 @@ namespace WelvaTix.Omakasekun.Forms
                         MessageBox.Show("CSVのインポートが完了しました。\r\n【成功：" + successCount + " 件 / 失敗：" + errorCount + " 件】", "インポート完了", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
-                catch (CsvHelper.CsvMissingFieldException ex)
+                catch (CsvHelper.MissingFieldException ex)
                 {
                     // Column-count mismatches are told apart by CsvHelper's message text. Any
                     // other missing-field error is rethrown.
@@ -202,9 +202,12 @@ namespace WelvaTix.Omakasekun.Forms
                 itemFolder.Items.Add(Path.GetFileName(dir));
             }
 
-            // Assumes the data folder has at least one subfolder; with none, index 0 is out of
-            // range and throws.
-            itemFolder.SelectedIndex = 0;
+            // The first folder is selected only when there is one, so the form still opens on a
+            // data folder with no subfolder and its own button can make the first one.
+            if (itemFolder.Items.Count > 0)
+            {
+                itemFolder.SelectedIndex = 0;
+            }
         }
 
         private void btnCreateFolder_Click(object sender, EventArgs e)

@@ -1,5 +1,5 @@
 using WelvaTix.Omakasekun.Data;
-using WelvaTix.Omakasekun.Models;
+using WelvaTix.Omakasekun.Editor.Forms;
 using Microsoft.Web.WebView2.Core;
 using System;
 using System.Data.SQLite;
@@ -7,16 +7,258 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using System.Runtime.Remoting.Channels;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 
 namespace WelvaTix.Omakasekun.Forms
 {
     public partial class MainForm : Form
     {
+        /// <summary>
+        /// ブラウザ（WebView と backendBrowser）の処理モード.
+        /// </summary>
+        private enum BROWSMODE { EMPTY, VERSION_CHECK, GET_SOLD_LIST, GET_CLOSED_LIST, GET_OPEN_LIST, GET_OPEN_ACCESS }
+
+        /// <summary>
+        /// The key issued for the service's API. None is issued to this build, so it stays empty.
+        /// </summary>
+        private const string API_KEY = "";
+        private const int API_WAIT = 1000;     // API呼び出しの間隔（ミリ秒）
+
+        private Config config;
+        private string itemDataPath;        // 商品データの保存先
+        private ItemDB db;
+        internal HistoryDB historyDB;       // ログ表示ウインドウが読む出品履歴
+        private BROWSMODE browserStatus = BROWSMODE.EMPTY;
+        private BROWSMODE backendBrowserStatus = BROWSMODE.EMPTY;
+        private string access_token;
+
+        public MainForm(Config config)
+        {
+            InitializeComponent();
+
+            this.config = config;
+            this.itemDataPath = config.itemDataPath;
+
+            // 商品データの保存先が無ければ作成
+            if (!Directory.Exists(this.itemDataPath))
+            {
+                Directory.CreateDirectory(this.itemDataPath);
+            }
+
+            this.db = new ItemDB(this.itemDataPath);
+            this.historyDB = new HistoryDB(this.itemDataPath);
+
+            LoadItemFolders("");
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // 最新バージョンの確認（結果は backendBrowser_DocumentCompleted で受け取る）
+            this.backendBrowserStatus = BROWSMODE.VERSION_CHECK;
+            this.backendBrowser.Navigate("https://service.example/client/version");
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.config.closingMessage && MessageBox.Show("ツールを終了しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void ShowInformationMessageBox(string text, string caption)
+        {
+            MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void ShowErrorMessageBox(string text, string caption)
+        {
+            MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// 分類フォルダの一覧を読み込み、name のフォルダ（無ければ先頭）を選択する.
+        /// </summary>
+        private void LoadItemFolders(string name)
+        {
+            this.itemFolder.Items.Clear();
+            foreach (string dir in Directory.GetDirectories(this.itemDataPath))
+            {
+                this.itemFolder.Items.Add(Path.GetFileName(dir));
+            }
+
+            if (this.itemFolder.Items.Contains(name))
+            {
+                this.itemFolder.SelectedItem = name;
+            }
+            else if (this.itemFolder.Items.Count > 0)
+            {
+                this.itemFolder.SelectedIndex = 0;
+            }
+        }
+
+        /// <summary>
+        /// 分類フォルダの .yax ファイルに合わせて index.db の行を追加・更新・削除する.
+        /// </summary>
+        internal void SyncItemDB(string folder)
+        {
+            try
+            {
+                var rows = this.db.SelectFolderItem(folder).ToDictionary(row => row.file);
+                XmlSerializer serializer = new XmlSerializer(typeof(Item));
+
+                foreach (string file in Directory.GetFiles(this.itemDataPath + "\\" + folder, "*.yax"))
+                {
+                    string name = Path.GetFileNameWithoutExtension(file);
+                    Item item;
+                    using (StreamReader reader = new StreamReader(file, new UTF8Encoding(false)))
+                    {
+                        item = (Item)serializer.Deserialize(reader);
+                    }
+
+                    if (rows.TryGetValue(name, out ItemTable row))
+                    {
+                        row.Update(item);
+                        this.db.UpdateItem(row);
+                        rows.Remove(name);
+                    }
+                    else
+                    {
+                        this.db.InsertItem(new ItemTable(folder, name, item, File.GetLastWriteTime(file)));
+                    }
+                }
+
+                // ファイルが無くなった行を削除
+                foreach (ItemTable row in rows.Values)
+                {
+                    this.db.DeleteItem(row.id);
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionForm exForm = new ExceptionForm(ex, "商品データベースの更新時にエラーが発生しました。", "");
+                exForm.ShowDialog();
+                exForm.Dispose();
+            }
+        }
+
+        private void ToolStripMenuItem_OpenConfigForm_Click(object sender, EventArgs e)
+        {
+            // ConfigForm saves the settings itself when it closes.
+            using (ConfigForm configForm = new ConfigForm(ref this.config))
+            {
+                configForm.ShowDialog();
+            }
+        }
+
+        private void toolStripButton_GetOpenList_Click(object sender, EventArgs e)
+        {
+            this.RequestList(BROWSMODE.GET_OPEN_LIST);
+        }
+
+        private void toolStripButton_GetSoldList_Click(object sender, EventArgs e)
+        {
+            this.RequestList(BROWSMODE.GET_SOLD_LIST);
+        }
+
+        private void toolStripButton_GetClosedList_Click(object sender, EventArgs e)
+        {
+            this.RequestList(BROWSMODE.GET_CLOSED_LIST);
+        }
+
+        /// <summary>
+        /// mypage を開くと、WebView_NavigationStarting が（必要ならログイン後に）リストのページへ移り、
+        /// WebView_NavigationCompleted がそのページの json を読み込む.
+        /// </summary>
+        private void RequestList(BROWSMODE mode)
+        {
+            this.browserStatus = mode;
+            this.WebView.CoreWebView2.Navigate("https://service.example/mypage");
+        }
+
+        internal void ParseOpenList(string json)
+        {
+            this.ParseList(this.listViewOpen, json, true);
+        }
+
+        internal void ParseSoldList(string json)
+        {
+            this.ParseList(this.listViewSold, json, false);
+        }
+
+        internal void ParseClosedList(string json)
+        {
+            this.ParseList(this.listViewClosed, json, false);
+        }
+
+        /// <summary>
+        /// オークションごとのオブジェクトを持つJSON配列を、列の順に一覧へ並べる.
+        /// 開催中の一覧のみ、入札数・残り時間・未回答の列を持つ.
+        /// </summary>
+        private void ParseList(ListView listView, string json, bool open)
+        {
+            listView.Items.Clear();
+
+            try
+            {
+                foreach (dynamic auction in Codeplex.Data.DynamicJson.Parse(json))
+                {
+                    DateTime endTime = (DateTime)auction.EndTime;
+
+                    ListViewItem lv = new ListViewItem((string)auction.AuctionID);
+                    lv.SubItems.Add((string)auction.Title);
+                    lv.SubItems.Add((string)auction.Price + " 円");
+                    if (open)
+                    {
+                        lv.SubItems.Add((string)auction.Bids);
+                    }
+                    lv.SubItems.Add((string)auction.HighestBidder);
+                    lv.SubItems.Add(endTime.ToString("yyyy/MM/dd HH:mm"));
+                    if (open)
+                    {
+                        // 残り時間：1日以上は日、1時間以上は時間、それ未満は分で表示
+                        TimeSpan remain = endTime - DateTime.Now;
+                        lv.SubItems.Add(remain.Days > 0 ? remain.Days + "日" : remain.Hours > 0 ? remain.Hours + "時間" : remain.Minutes + "分");
+                        lv.SubItems.Add((string)auction.UnansweredQAndANum);
+                    }
+                    lv.SubItems.Add((string)auction.PageView);
+                    lv.SubItems.Add((string)auction.WatchListNum);
+
+                    listView.Items.Add(lv);
+                }
+            }
+            catch (Exception ex)
+            {
+                listView.Items.Clear();
+                this.ShowErrorMessageBox("リストを読み込めませんでした。\r\n" + ex.Message, "エラー");
+            }
+        }
+
+        /// <summary>
+        /// 最新バージョンの番号を読み、このプログラムより新しければ知らせる.
+        /// </summary>
+        private void VersionCheck()
+        {
+            if (Version.TryParse(this.backendBrowser.Document.Body.InnerText, out Version latest) && latest > Assembly.GetExecutingAssembly().GetName().Version)
+            {
+                this.ShowInformationMessageBox("新しいバージョン（" + latest + "）が公開されています。", "お知らせ");
+            }
+        }
+
+        private void WebView_CoreWebView2InitializationCompleted(object sender, CoreWebView2InitializationCompletedEventArgs e)
+        {
+            // NewWindowRequested is an event of CoreWebView2, which exists only from here on.
+            if (e.IsSuccess)
+            {
+                this.WebView.CoreWebView2.NewWindowRequested += this.WebView_NewWindowRequested;
+            }
+        }
 
         /// <summary>
         /// Refreshes the unanswered-question, page-view and watch counts (columns 7, 8 and 9) of
@@ -333,7 +575,7 @@ namespace WelvaTix.Omakasekun.Forms
             // The token is replaced only when the page has a 'token' value. Otherwise the previous
             // token stays.
             string token = this.decode(await this.WebView.ExecuteScriptAsync("document.getElementById('token').value;"));
-            if(token != null)
+            if(!string.IsNullOrEmpty(token))
             {
                 this.access_token = token;
             }
@@ -415,7 +657,7 @@ namespace WelvaTix.Omakasekun.Forms
         /// Turns an ExecuteScriptAsync result (a JSON literal) into a plain string. "null" maps to
         /// null.
         /// </summary>
-        private string decode(string source)
+        internal string decode(string source)
         {
 
             if (source == null || source == "null")
@@ -426,8 +668,8 @@ namespace WelvaTix.Omakasekun.Forms
             // Unescapes before the quotes are stripped, so escaped quotes and backslashes inside
             // the value come out as plain characters. For example, "\"a\\\"b\"" becomes a"b.
             source = System.Text.RegularExpressions.Regex.Unescape(source);
-            // Results of two characters or fewer are returned unchanged, still in quotes.
-            if (source.Length > 2)
+            // Strips the enclosing quotes, so an empty value ("") comes back as an empty string.
+            if (source.Length >= 2)
             {
                 source = source.Substring(1, source.Length - 2);
             }
