@@ -92,6 +92,8 @@ namespace WelvaTix.Omakasekun.Tests
             {
                 var master = new CategoryMaster(temp.Path);
                 master.InsertCategory("1", "本 > 雑誌");
+                master.InsertCategory("4", "玩具");
+                master.InsertCategory("5", "本 >");
 
                 master.InsertCategory(new List<string[]>
                 {
@@ -100,7 +102,7 @@ namespace WelvaTix.Omakasekun.Tests
                     new[] { "3", "家電" }
                 });
 
-                Assert.Equal(3, master.CountCategory());
+                Assert.Equal(5, master.CountCategory());
                 using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(temp.Path, "category.db3")))
                 using (var command = new SQLiteCommand("SELECT id, name FROM category ORDER BY id", connection))
                 {
@@ -113,7 +115,7 @@ namespace WelvaTix.Omakasekun.Tests
                             names.Add(reader["id"] + ":" + reader["name"]);
                         }
                     }
-                    Assert.Equal(new[] { "1:雑誌", "2:週刊誌", "3:家電" }, names);
+                    Assert.Equal(new[] { "1:雑誌", "2:週刊誌", "3:家電", "4:玩具", "5:" }, names);
                 }
             }
         }

@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using WelvaTix.Omakasekun.Data;
@@ -75,6 +77,30 @@ namespace WelvaTix.Omakasekun.Tests
 
                 var sold = ((ListView)form.Controls.Find("listViewSold", true)[0]).Items;
                 Assert.Equal(new[] { "x0", "商品", "12000 円", "b", open[0].SubItems[5].Text, "10", "4" }, sold[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+            }
+        }
+
+        [Fact]
+        public void AccessCountRefreshClearsItsBusyFlagWhenARequestFails()
+        {
+            using (var temp = new TempFolder())
+            using (var form = new MainForm(new Config(Path.Combine(temp.Path, "config.xml"))))
+            {
+                form.ParseOpenList("[{\"AuctionID\":\"x0\",\"EndTime\":\"" + DateTime.Now.AddDays(1).ToString("yyyy-MM-ddTHH:mm:ss") + "\",\"PageView\":10}]");
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                typeof(MainForm).GetField("access_token", flags).SetValue(form, "token");
+                var status = typeof(MainForm).GetField("backendBrowserStatus", flags);
+
+                // The API's host is not reachable from the test, so the row's request fails.
+                ((ToolStripButton)typeof(MainForm).GetField("toolStripButton_RefreshOpenPV", flags).GetValue(form)).PerformClick();
+                for (int i = 0; i < 300 && status.GetValue(form).ToString() != "EMPTY"; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+
+                Assert.Equal("EMPTY", status.GetValue(form).ToString());
+                Assert.Equal("-", ((ListView)form.Controls.Find("listViewOpen", true)[0]).Items[0].SubItems[8].Text);
             }
         }
 

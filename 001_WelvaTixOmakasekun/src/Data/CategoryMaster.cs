@@ -128,9 +128,10 @@ namespace WelvaTix.Omakasekun.Data
             {
                 command.CommandText = "INSERT INTO category(id, name, path) VALUES (@id, @name, @path)";
                 command.Parameters.AddWithValue("id", id);
-                // The +2 skips the ">" and the single space after it. For example "A > B" gives
-                // "B". Unlike the list overload, this value is not trimmed.
-                command.Parameters.AddWithValue("name", path.Substring(path.LastIndexOf(">") + 2));
+                // The text after the last ">", without the spaces before it. For example "A > B"
+                // gives "B", and a path with no ">" gives the whole path. Unlike the list overload,
+                // the end of this value is not trimmed.
+                command.Parameters.AddWithValue("name", path.Substring(path.LastIndexOf(">") + 1).TrimStart());
                 command.Parameters.AddWithValue("path", path);
                 command.ExecuteNonQuery();
             }

@@ -43,8 +43,8 @@ namespace WelvaTix.Omakasekun.Data
         }
 
         /// <summary>
-        /// Any failure while opening returns null instead of throwing, so callers get a null
-        /// connection.
+        /// As in ItemDB, a failure while opening throws DatabaseException wrapping the original
+        /// error text.
         /// </summary>
         private SQLiteConnection Connect(string file)
         {
@@ -57,9 +57,9 @@ namespace WelvaTix.Omakasekun.Data
 
                 return connection;
             }
-            catch
+            catch (Exception ex)
             {
-                return null;
+                throw new DatabaseException("データベースの接続に失敗しました。\r\n" + ex.ToString());
             }
         }
 

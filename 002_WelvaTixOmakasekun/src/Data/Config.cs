@@ -153,9 +153,11 @@ namespace WelvaTix.Omakasekun.Data
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Config));
-                StreamReader reader = new StreamReader(fileName, new UTF8Encoding(false));
-                Config info = (Config)serializer.Deserialize(reader);
-                reader.Close();
+                Config info;
+                using (StreamReader reader = new StreamReader(fileName, new UTF8Encoding(false)))
+                {
+                    info = (Config)serializer.Deserialize(reader);
+                }
 
                 // fileName is private and not serialized, so it is restored here for a later
                 // Save().

@@ -36,8 +36,7 @@ namespace WelvaTix.Omakasekun.Data
         }
 
         /// <summary>
-        /// Unlike HistoryDB, connection failure throws DatabaseException wrapping the full original
-        /// error text.
+        /// Connection failure throws DatabaseException wrapping the full original error text.
         /// </summary>
         private SQLiteConnection Connect(string file)
         {

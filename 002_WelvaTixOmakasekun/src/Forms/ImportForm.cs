@@ -187,9 +187,14 @@ namespace WelvaTix.Omakasekun.Forms
                     else
                     {
                         // Other I/O errors, and any sharing error whose message lacks this
-                        // Japanese text, are rethrown.
-                        throw ex;
+                        // Japanese text, are shown with their own message.
+                        MessageBox.Show(ex.Message, "読み込みエラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
+                }
+                catch (CsvHelperException)
+                {
+                    // 引用符の誤りなど、読み込めない行でインポートを終了
+                    logger.AppendText("[エラー] " + row.ToString() + "行目：CSVファイルを読み込めませんでした。\r\n");
                 }
             }
         }
@@ -296,8 +301,18 @@ namespace WelvaTix.Omakasekun.Forms
             XmlSerializer serializerItemSave = new XmlSerializer(typeof(Item));
             // UTF-8 without a byte-order mark.
             StreamWriter swSave = new StreamWriter(saveFolderPath + "\\" + fileName + ".yax", false, new UTF8Encoding(false));
-            serializerItemSave.Serialize(swSave, item);
-            swSave.Close();
+            try
+            {
+                serializerItemSave.Serialize(swSave, item);
+                swSave.Close();
+            }
+            catch
+            {
+                // A serialization failure leaves no partial file behind.
+                swSave.Close();
+                File.Delete(saveFolderPath + "\\" + fileName + ".yax");
+                throw;
+            }
             // The database row is added only after the file is written, so a serialization failure
             // leaves no row. The row carries the final, suffixed name.
             db.InsertItem(new ItemTable(group, fileName, item, DateTime.Now));

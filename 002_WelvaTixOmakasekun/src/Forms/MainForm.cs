@@ -294,14 +294,15 @@ namespace WelvaTix.Omakasekun.Forms
                 req.Headers.Add("x-api-key", API_KEY);
                 req.Headers.Add("Authorization", "Bearer " + this.access_token);
 
-                resp = await client.SendAsync(req);
-                string json = await resp.Content.ReadAsStringAsync();
-
                 try
                 {
+                    resp = await client.SendAsync(req);
+                    string json = await resp.Content.ReadAsStringAsync();
+                    resp.Dispose();
 
-                    // A response that fails to parse or lacks a field is swallowed. That row keeps
-                    // "-" in any column not yet set, and the loop goes on to the next row.
+                    // A request that fails, or a response that fails to parse or lacks a field, is
+                    // swallowed. That row keeps "-" in any column not yet set, and the loop goes on
+                    // to the next row.
                     dynamic data = Codeplex.Data.DynamicJson.Parse(json);
                     lv.SubItems[7].Text = data.UnansweredQAndANum;
                     lv.SubItems[8].Text = data.PageView;
@@ -315,6 +316,7 @@ namespace WelvaTix.Omakasekun.Forms
 
             // Clears the busy flag so the next refresh can start.
             this.backendBrowserStatus = BROWSMODE.EMPTY;
+            client.Dispose();
 
         }
 
@@ -361,6 +363,7 @@ namespace WelvaTix.Omakasekun.Forms
             {
                 LoadItemFolders("");
             }
+            importForm.Dispose();
 
         }
 
@@ -410,7 +413,7 @@ namespace WelvaTix.Omakasekun.Forms
                     foreach (ListViewItem i in this.listViewSold.Items)
                     {
                         stringBuilder.Append("\"" + i.SubItems[0].Text + "\",");
-                        stringBuilder.Append("\"" + i.SubItems[1].Text + "\",");
+                        stringBuilder.Append("\"" + i.SubItems[1].Text.Replace("\"", "\"\"") + "\",");
                         // Drops the " 円" suffix so the price column holds only the amount, e.g.
                         // "12000 円" becomes "12000".
                         stringBuilder.Append("\"" + i.SubItems[2].Text.Replace(" 円","") + "\",");
@@ -440,10 +443,14 @@ namespace WelvaTix.Omakasekun.Forms
             catch(System.IO.IOException ioEx)
             {
                 // Recognises the file-in-use case by its Japanese system message text. Any other
-                // IOException ends the export without a message.
+                // IOException is shown with its own message.
                 if(ioEx.Message.Contains("別のプロセスで使用されているため"))
                 {
                     this.ShowInformationMessageBox("指定のファイルは別のソフトウェアで開かれているため上書きすることができません。\r\n別名で保存するか、ファイルを開いているソフトウェアを終了してから再度実行して下さい。", "お知らせ");
+                }
+                else
+                {
+                    this.ShowErrorMessageBox("落札リストを出力できませんでした。\r\n" + ioEx.Message, "エラー");
                 }
             }
             catch (Exception ex)
@@ -470,7 +477,7 @@ namespace WelvaTix.Omakasekun.Forms
                     foreach (ListViewItem i in this.listViewClosed.Items)
                     {
                         stringBuilder.Append("\"" + i.SubItems[0].Text + "\",");
-                        stringBuilder.Append("\"" + i.SubItems[1].Text + "\",");
+                        stringBuilder.Append("\"" + i.SubItems[1].Text.Replace("\"", "\"\"") + "\",");
                         stringBuilder.Append("\"" + i.SubItems[2].Text.Replace(" 円", "") + "\",");
                         stringBuilder.Append("\"" + i.SubItems[3].Text + "\",");
                         stringBuilder.Append("\"" + DateTime.Parse(i.SubItems[4].Text).ToString("yyyy/MM/dd HH:mm:ss") + "\",");
@@ -495,6 +502,10 @@ namespace WelvaTix.Omakasekun.Forms
                 if (ioEx.Message.Contains("別のプロセスで使用されているため"))
                 {
                     this.ShowInformationMessageBox("指定のファイルは別のソフトウェアで開かれているため上書きすることができません。\r\n別名で保存するか、ファイルを開いているソフトウェアを終了してから再度実行して下さい。", "お知らせ");
+                }
+                else
+                {
+                    this.ShowErrorMessageBox("終了リストを出力できませんでした。\r\n" + ioEx.Message, "エラー");
                 }
             }
             catch (Exception ex)
@@ -522,7 +533,7 @@ namespace WelvaTix.Omakasekun.Forms
                     foreach (ListViewItem i in this.listViewOpen.Items)
                     {
                         stringBuilder.Append("\"" + i.SubItems[0].Text + "\",");
-                        stringBuilder.Append("\"" + i.SubItems[1].Text + "\",");
+                        stringBuilder.Append("\"" + i.SubItems[1].Text.Replace("\"", "\"\"") + "\",");
                         stringBuilder.Append("\"" + i.SubItems[2].Text.Replace(" 円","") + "\",");
                         stringBuilder.Append("\"" + i.SubItems[3].Text + "\",");
                         stringBuilder.Append("\"" + i.SubItems[4].Text + "\",");
@@ -550,6 +561,10 @@ namespace WelvaTix.Omakasekun.Forms
                 if (ioEx.Message.Contains("別のプロセスで使用されているため"))
                 {
                     this.ShowInformationMessageBox("指定のファイルは別のソフトウェアで開かれているため上書きすることができません。\r\n別名で保存するか、ファイルを開いているソフトウェアを終了してから再度実行して下さい。", "お知らせ");
+                }
+                else
+                {
+                    this.ShowErrorMessageBox("開催中リストを出力できませんでした。\r\n" + ioEx.Message, "エラー");
                 }
             }
             catch (Exception ex)
