@@ -20,7 +20,7 @@ namespace WelvaTix.Omakasekun.Data
         {
             string file = folderPath + @"\" + DB_FILE;
 
-            if (System.IO.File.Exists(file))
+            if (File.Exists(file))
             {
                 connection = this.Connect(file);
             }
@@ -90,9 +90,9 @@ namespace WelvaTix.Omakasekun.Data
                 // The constructor only creates the schema when the file is missing. Removing a
                 // half-built file lets the next run try Initialize again, instead of opening a
                 // file that has no category table.
-                if (System.IO.File.Exists(file))
+                if (File.Exists(file))
                 {
-                    System.IO.File.Delete(file);
+                    File.Delete(file);
                 }
                 throw;
             }

@@ -24,7 +24,7 @@ namespace WelvaTix.Omakasekun.Data
         {
             string file = folderPath + @"\" + DB_FILE;
 
-            if (System.IO.File.Exists(file))
+            if (File.Exists(file))
             {
                 connection = Connect(file);
             }
@@ -119,9 +119,9 @@ namespace WelvaTix.Omakasekun.Data
             {
                 // The constructor decides on file existence, so deleting a failed file makes the
                 // next start build the schema again.
-                if (System.IO.File.Exists(file))
+                if (File.Exists(file))
                 {
-                    System.IO.File.Delete(file);
+                    File.Delete(file);
                 }
                 throw;
             }

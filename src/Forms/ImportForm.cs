@@ -140,7 +140,7 @@ namespace WelvaTix.Omakasekun.Forms
                                 }
 
                                 // 保存
-                                var saveFileName = saveItem(item, saveGroup, WelvaTix.Utility.IO.SafetyFileName(record.output));
+                                var saveFileName = saveItem(item, saveGroup, IO.SafetyFileName(record.output));
 
                                 // 成功数カウント
                                 successCount++;

@@ -270,7 +270,7 @@ namespace WelvaTix.Omakasekun.Forms
             // This handler is async void and yields at each await, so GET_OPEN_ACCESS serves as a
             // busy flag. A second click during a refresh returns here. So does a click with no
             // rows or no access token.
-            if (this.listViewOpen.Items.Count == 0 || this.backendBrowserStatus == MainForm.BROWSMODE.GET_OPEN_ACCESS || this.access_token == null || this.access_token.Length < 1)
+            if (this.listViewOpen.Items.Count == 0 || this.backendBrowserStatus == BROWSMODE.GET_OPEN_ACCESS || this.access_token == null || this.access_token.Length < 1)
             {
                 return;
             }
@@ -282,7 +282,6 @@ namespace WelvaTix.Omakasekun.Forms
                 i.SubItems[8].Text = i.SubItems[9].Text = i.SubItems[7].Text = "-";
             }
 
-            HttpResponseMessage resp;
             HttpClient client = new HttpClient();
 
             // Set before the first await so the guard above sees it for as long as the loop runs.
@@ -296,7 +295,7 @@ namespace WelvaTix.Omakasekun.Forms
 
                 try
                 {
-                    resp = await client.SendAsync(req);
+                    HttpResponseMessage resp = await client.SendAsync(req);
                     string json = await resp.Content.ReadAsStringAsync();
                     resp.Dispose();
 
@@ -310,7 +309,7 @@ namespace WelvaTix.Omakasekun.Forms
                 } catch { }
 
                 // Spaces the requests out, so a refresh of N rows takes at least N × API_WAIT.
-                await System.Threading.Tasks.Task.Delay(MainForm.API_WAIT);
+                await Task.Delay(API_WAIT);
 
             }
 
@@ -370,7 +369,7 @@ namespace WelvaTix.Omakasekun.Forms
         private void ToolStripMenuItem_OpenConvertForm_Click(object sender, EventArgs e)
         {
 
-            if (System.IO.File.Exists(Application.StartupPath + @"\Converter.exe"))
+            if (File.Exists(Application.StartupPath + @"\Converter.exe"))
             {
 
                 // Any failure to start the converter is reported as a user account control prompt
@@ -429,7 +428,7 @@ namespace WelvaTix.Omakasekun.Forms
 
                     // Written in Shift_JIS. Characters outside that set are replaced by the
                     // encoding's fallback character.
-                    System.IO.File.WriteAllText(this.saveCSVFileDialog.FileName, stringBuilder.ToString(), Encoding.GetEncoding("Shift_JIS"));
+                    File.WriteAllText(this.saveCSVFileDialog.FileName, stringBuilder.ToString(), Encoding.GetEncoding("Shift_JIS"));
 
                     if(MessageBox.Show("落札リストを出力しました。\r\n作成したCSVファイルを開きますか？\r\n\r\n" + this.saveCSVFileDialog.FileName, "リスト出力完了", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     {
@@ -440,7 +439,7 @@ namespace WelvaTix.Omakasekun.Forms
                 }
 
             }
-            catch(System.IO.IOException ioEx)
+            catch(IOException ioEx)
             {
                 // Recognises the file-in-use case by its Japanese system message text. Any other
                 // IOException is shown with its own message.
@@ -486,7 +485,7 @@ namespace WelvaTix.Omakasekun.Forms
                         stringBuilder.AppendLine("\"https://auctions.yahoo.co.jp/jp/auction/" + i.SubItems[0].Text + "\"");
                     }
 
-                    System.IO.File.WriteAllText(this.saveCSVFileDialog.FileName, stringBuilder.ToString(), Encoding.GetEncoding("Shift_JIS"));
+                    File.WriteAllText(this.saveCSVFileDialog.FileName, stringBuilder.ToString(), Encoding.GetEncoding("Shift_JIS"));
 
                     if (MessageBox.Show("終了リストを出力しました。\r\n作成したCSVファイルを開きますか？\r\n\r\n" + this.saveCSVFileDialog.FileName, "リスト出力完了", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     {
@@ -497,7 +496,7 @@ namespace WelvaTix.Omakasekun.Forms
                 }
 
             }
-            catch (System.IO.IOException ioEx)
+            catch (IOException ioEx)
             {
                 if (ioEx.Message.Contains("別のプロセスで使用されているため"))
                 {
@@ -545,7 +544,7 @@ namespace WelvaTix.Omakasekun.Forms
                         stringBuilder.AppendLine("\"https://auctions.yahoo.co.jp/jp/auction/" + i.SubItems[0].Text + "\"");
                     }
 
-                    System.IO.File.WriteAllText(this.saveCSVFileDialog.FileName, stringBuilder.ToString(), Encoding.GetEncoding("Shift_JIS"));
+                    File.WriteAllText(this.saveCSVFileDialog.FileName, stringBuilder.ToString(), Encoding.GetEncoding("Shift_JIS"));
 
                     if (MessageBox.Show("開催中リストを出力しました。\r\n作成したCSVファイルを開きますか？\r\n\r\n" + this.saveCSVFileDialog.FileName, "リスト出力完了", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     {
@@ -556,7 +555,7 @@ namespace WelvaTix.Omakasekun.Forms
                 }
 
             }
-            catch (System.IO.IOException ioEx)
+            catch (IOException ioEx)
             {
                 if (ioEx.Message.Contains("別のプロセスで使用されているため"))
                 {
@@ -577,7 +576,7 @@ namespace WelvaTix.Omakasekun.Forms
 
 
 
-        private async void WebView_NavigationCompleted(object sender, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs e)
+        private async void WebView_NavigationCompleted(object sender, CoreWebView2NavigationCompletedEventArgs e)
         {
 
             // Login pages carry neither hidden field, so nothing is read until the sign-in has
@@ -622,14 +621,14 @@ namespace WelvaTix.Omakasekun.Forms
 
         }
 
-        private void WebView_NewWindowRequested(object sender, Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs e)
+        private void WebView_NewWindowRequested(object sender, CoreWebView2NewWindowRequestedEventArgs e)
         {
             // Pages that open a new window are loaded in this same view instead.
             e.Handled = true;
             this.WebView.CoreWebView2.Navigate(e.Uri);
         }
 
-        private void WebView_NavigationStarting(object sender, Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs e)
+        private void WebView_NavigationStarting(object sender, CoreWebView2NavigationStartingEventArgs e)
         {
 
             // While a list is requested, arriving at mypage (for example after sign-in) is
@@ -682,7 +681,7 @@ namespace WelvaTix.Omakasekun.Forms
 
             // Unescapes before the quotes are stripped, so escaped quotes and backslashes inside
             // the value come out as plain characters. For example, "\"a\\\"b\"" becomes a"b.
-            source = System.Text.RegularExpressions.Regex.Unescape(source);
+            source = Regex.Unescape(source);
             // Strips the enclosing quotes, so an empty value ("") comes back as an empty string.
             if (source.Length >= 2)
             {
