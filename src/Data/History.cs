@@ -2,10 +2,7 @@ using System;
 
 using System.Data.SQLite;
 
-using Microsoft.Web.WebView2.Core;
-using System.Windows.Forms;
 using System.IO;
-using Microsoft.Win32;
 
 namespace WelvaTix.Omakasekun.Data
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Data.SQLite;
-using System.Net.Http;
-using System.Windows.Forms;
 
 namespace WelvaTix.Omakasekun.Data
 {

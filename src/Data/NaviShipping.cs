@@ -1,11 +1,5 @@
 using System.Reflection;
 
-using System.Data.SQLite;
-
-using Microsoft.Web.WebView2.Core;
-using System.Windows.Forms;
-using Microsoft.Win32;
-
 namespace WelvaTix.Omakasekun.Data
 {
     /// <summary>

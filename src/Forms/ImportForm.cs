@@ -2,17 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Text;
 
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-using System.Data.SQLite;
 using WelvaTix.Omakasekun.Data;
 using CsvHelper;
-using System.Security.Cryptography;
 using WelvaTix.Utility;
 
 namespace WelvaTix.Omakasekun.Forms
