@@ -129,11 +129,11 @@ namespace WelvaTix.Omakasekun.Data
         {
             try
             {
-                XmlSerializer serializar = new XmlSerializer(typeof(Config));
+                XmlSerializer serializer = new XmlSerializer(typeof(Config));
                 // UTF-8 without a byte order mark, and false overwrites the whole file rather than
                 // appending.
                 StreamWriter writer = new StreamWriter(fileName, false, new UTF8Encoding(false));
-                serializar.Serialize(writer, this);
+                serializer.Serialize(writer, this);
                 writer.Close();
 
                 return true;

@@ -592,7 +592,7 @@ namespace WelvaTix.Omakasekun.Forms
                 this.access_token = token;
             }
 
-            string html = this.decode(await this.WebView.ExecuteScriptAsync("document.getElementById('json').value;"));
+            string json = this.decode(await this.WebView.ExecuteScriptAsync("document.getElementById('json').value;"));
 
             // The mode is reset before parsing, so a later navigation to mypage is not redirected
             // to the same list again.
@@ -600,17 +600,17 @@ namespace WelvaTix.Omakasekun.Forms
             {
                 case BROWSMODE.GET_SOLD_LIST:
                     this.browserStatus = BROWSMODE.EMPTY;
-                    this.ParseSoldList(html);
+                    this.ParseSoldList(json);
                     break;
 
                 case BROWSMODE.GET_CLOSED_LIST:
                     this.browserStatus = BROWSMODE.EMPTY;
-                    this.ParseClosedList(html);
+                    this.ParseClosedList(json);
                     break;
 
                 case BROWSMODE.GET_OPEN_LIST:
                     this.browserStatus = BROWSMODE.EMPTY;
-                    this.ParseOpenList(html);
+                    this.ParseOpenList(json);
                     break;
 
             }
